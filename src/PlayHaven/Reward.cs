@@ -1,0 +1,6 @@
+namespace PlayHaven
+{
+    public class Reward
+    {
+    }
+}

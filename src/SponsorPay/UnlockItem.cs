@@ -1,0 +1,6 @@
+namespace SponsorPay
+{
+	public class UnlockItem
+	{
+	}
+}

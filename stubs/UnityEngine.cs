@@ -1,0 +1,4 @@
+// Stands in for the Unity engine, which the game is built with.
+namespace UnityEngine
+{
+}
